@@ -1,0 +1,25 @@
+using LordeRa.CommonControls.UI.TreeConfiguration.Classes;
+using LordeRa.Revit.FramingExtensions4D.Classes.Utils;
+
+namespace LordeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Layout
+{
+    /// <summary>
+    /// Division profile for outer sheathing. It shares the DivisionProfileTab tag with the inner
+    /// tab, and its images are Sheathing_LayoutTree_Tab2.
+    /// </summary>
+    public class DivisionProfileOuterTabProvider : MouseMoveChangeImageTabBase
+    {
+
+        public DivisionProfileOuterTabProvider()
+        {
+            TAG = "DivisionProfileTab";
+            DisplayName = FramingLocalizationUtils.GetString("globalCaptionOuterSheating");
+            BaseImagePath = "pack://application:,,,/LordeRa.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
+            BaseImageName = "Sheathing_LayoutTree_Tab2";
+            SetDefaultImages();
+        }
+        public void RefreshTabImages(SheathingConfigurationVM settings)
+        {
+        }
+    }
+}

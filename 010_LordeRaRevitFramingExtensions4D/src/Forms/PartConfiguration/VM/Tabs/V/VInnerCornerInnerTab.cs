@@ -1,0 +1,21 @@
+using Ac.Mui;
+
+namespace LordeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.V
+{
+    /// <summary>
+    /// V inner corner, inner sheathing. It uses LConnectionTree_Tab2 images from the V folder.
+    /// </summary>
+    public class VInnerCornerInnerTab : MouseMoveChangeImageTabBase
+    {
+        public VInnerCornerInnerTab()
+        {
+            TAG = "PartConnectionSettingsWithSecondaryTab";
+            DisplayName = Localization.GetString("globalCaptionInnerInnerSheating");
+            BaseImagePath = "pack://application:,,,/LordeRa.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\V\\Inner-Corner-Inner-Sheating\\";
+            BaseImageName = "LConnectionTree_Tab2";
+            SetDefaultImages();
+        }
+
+        public bool IsModification { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using Ac.Mui;
+
+namespace LordeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.V
+{
+    /// <summary>
+    /// V inner corner, outer sheathing. It uses LConnectionTree_Tab4 images from the V folder.
+    /// </summary>
+    public class VInnerCornerOuterTab : MouseMoveChangeImageTabBase
+    {
+        public VInnerCornerOuterTab()
+        {
+            TAG = "PartConnectionSettingsWithSecondaryTab";
+            DisplayName = Localization.GetString("globalCaptionInnerOuterSheating");
+            BaseImagePath = "pack://application:,,,/LordeRa.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\V\\Inner-Corner-Outer-Sheating\\";
+            BaseImageName = "LConnectionTree_Tab4";
+            SetDefaultImages();
+        }
+
+        public bool IsModification { get; set; }
+    }
+}
