@@ -1,0 +1,13 @@
+using LordeRa.GeometryAnalyzer.Models;
+using System.Collections.Generic;
+
+namespace LordeRa.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    /// <summary>
+    /// Gathers the cuts that may apply to a parsed element from its faces.
+    /// </summary>
+    public interface ICutsPrecollector
+    {
+        List<CutInfo> CollectPossibleCuts(IParsedElement parsedElement, List<FaceInfo> allFacesCur);
+    }
+}

@@ -1,0 +1,9 @@
+namespace LordeRa.GeometryAnalyzer.Models
+{
+    /// <summary>
+    /// One face of an element's geometry.
+    /// </summary>
+    public class FaceInfo
+    {
+    }
+}
