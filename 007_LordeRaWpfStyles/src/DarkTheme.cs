@@ -1,0 +1,9 @@
+namespace LordeRa.Wpf.Styles
+{
+    /// <summary>
+    /// The resources of the dark theme.
+    /// </summary>
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

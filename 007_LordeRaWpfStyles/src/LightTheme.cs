@@ -1,0 +1,9 @@
+namespace LordeRa.Wpf.Styles
+{
+    /// <summary>
+    /// The resources of the light theme.
+    /// </summary>
+    public class LightTheme : IThemeResources
+    {
+    }
+}

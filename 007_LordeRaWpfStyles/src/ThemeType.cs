@@ -1,0 +1,8 @@
+namespace LordeRa.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}
