@@ -1,0 +1,9 @@
+namespace LordeRa.ElementExtentions.StorageClasses
+{
+    /// <summary>
+    /// One key/value entry stored on an element.
+    /// </summary>
+    public class KeyValue
+    {
+    }
+}
