@@ -7,20 +7,20 @@ namespace Autodesk.Revit.DB
         {
             this.Document = document;
             this.Id = document.Add(this);
-            this.name = name;
+            this._name = name;
         }
 
         /// <summary>
         /// The name field, so that a derived element can check a new name before it is kept.
         /// </summary>
-        protected string name;
+        protected string _name;
 
         public ElementId Id { get; }
 
         public virtual string Name
         {
-            get { return this.name; }
-            set { this.name = value; }
+            get { return this._name; }
+            set { this._name = value; }
         }
 
         public Document Document { get; }

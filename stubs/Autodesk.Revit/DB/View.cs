@@ -12,12 +12,12 @@ namespace Autodesk.Revit.DB
 
         public override string Name
         {
-            get { return this.name; }
+            get { return this._name; }
             set
             {
                 if (this.Document.Elements.OfType<View>().Any(v => v != this && v.Name == value))
                     throw new ArgumentException("The name \"" + value + "\" is already in use by another view.");
-                this.name = value;
+                this._name = value;
             }
         }
     }

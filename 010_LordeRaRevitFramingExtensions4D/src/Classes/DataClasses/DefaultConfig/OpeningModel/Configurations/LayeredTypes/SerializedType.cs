@@ -3,11 +3,6 @@ namespace LordeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Op
 /// <summary>
 /// Identity and size of a type as a configuration file stores it.
 /// </summary>
-public class SerializedType
+public class SerializedType : CommonTypeInfoBase
 {
-    public string TypeName { get; set; }
-    public string TypeFamilyName { get; set; }
-    public string TypeUID { get; set; }
-    public double Width { get; set; }
-    public double Depth { get; set; }
 }
