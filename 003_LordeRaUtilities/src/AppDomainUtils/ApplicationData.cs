@@ -561,8 +561,8 @@ namespace LordeRa.Utilities.AppDomainUtils
         }
 
         /// <summary>
-        /// Same as the two-argument overload, but every failure, including serializer errors,
-        /// becomes null.
+        /// Same as the two-argument overload, but with catchExceptions every failure, including
+        /// serializer errors, becomes null.
         /// </summary>
         public static object DeserializeXml(Type oSerializationClass, string sFileName, bool catchExceptions)
         {
@@ -574,7 +574,7 @@ namespace LordeRa.Utilities.AppDomainUtils
                     return (Serializer.DeserializeXml(oSerializationClass, FullName, false, false));
                 else return null;
             }
-            catch (Exception)
+            catch (Exception) when (catchExceptions)
             {
                 return null;
             }

@@ -222,15 +222,14 @@ namespace LordeRa.Utilities.AppDomainUtils
             try
             {
                 string helpUrl = GetHelpUrl();
-                if (helpUrl != null) HttpLinkLauncher.OpenLink(helpUrl);
+                if (!string.IsNullOrEmpty(helpUrl)) HttpLinkLauncher.OpenLink(helpUrl);
             }
             catch (Exception e)
             {
             }
         }
         /// <summary>
-        /// An unset URL returns the default "", not null, so ShowHelp's null check still passes an
-        /// empty link on.
+        /// An unset URL returns the default "", not null, which ShowHelp skips.
         /// </summary>
         public static string GetHelpUrl(string defaultValue = "")
         {

@@ -78,9 +78,8 @@ namespace LordeRa.Utilities.ColorUtilities
                 sv = (v - m) / v;
                 // Splits the hue circle into six 60-degree sectors; the integer part picks the
                 // sector and the fraction is the position inside it.
-                H *= 6.0;
-                // H = 1.0 gives sextant 6, which no case matches, so the colour falls back to gray
-                // at L.
+                H = (H % 1.0) * 6.0;
+                // H = 1.0 wraps to sextant 0, the same red as H = 0.
                 sextant = (int)H;
                 fract = H - sextant;
                 vsf = v * sv * fract;

@@ -89,6 +89,8 @@ namespace LordeRa.Tests.P003_Utilities
             Assert.Equal(0.5f, cyan.H, 3);
             Assert.Equal(1f, cyan.S, 3);
             Assert.Equal(0.5f, cyan.L, 3);
+            ColorRGB red = ColorRGB.FromHSL(1.0, 1, 0.5);
+            Assert.Equal(new byte[] { 255, 0, 0 }, new[] { red.R, red.G, red.B });
 
             Color color = cyan;
             Assert.Equal(Color.FromArgb(255, 0, 255, 255), color);
