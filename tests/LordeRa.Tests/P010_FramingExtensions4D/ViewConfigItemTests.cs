@@ -52,9 +52,9 @@ namespace LordeRa.Tests.P010_FramingExtensions4D
         [Fact]
         public void SetViewName_RetryTakesTheBaseNameWithACounter()
         {
-            Assert.False(new ViewConfigItem().SetViewName(this._view, "Plan 12", tryToSetOtherNameIfFailedToSetPassedOne: true));
+            Assert.True(new ViewConfigItem().SetViewName(this._view, "Plan 12", tryToSetOtherNameIfFailedToSetPassedOne: true));
             Assert.Equal("Plan 1", this._view.Name);
-            Assert.Single(AssemblyErrorLoger.Entries);
+            Assert.Empty(AssemblyErrorLoger.Entries);
         }
     }
 }

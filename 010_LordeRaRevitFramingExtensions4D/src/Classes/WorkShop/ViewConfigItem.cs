@@ -15,10 +15,11 @@ namespace LordeRa.Revit.FramingExtensions4D.Classes.WorkShop
                 // A missing view or an empty name counts as success.
                 if (view == null || string.IsNullOrWhiteSpace(viewNamePrefix + name)) return true;
 
+                var newViewName = name;
                 if (tryToSetOtherNameIfFailedToSetPassedOne)
                 {
                     var passedViewName = name;
-                    var newViewName = passedViewName;
+                    newViewName = passedViewName;
                     var baseName = newViewName;
                     // Trailing digits are stripped so "Plan 12" gives the base "Plan " and retries
                     // read "Plan 1", "Plan 2" rather than "Plan 121".
@@ -52,7 +53,7 @@ namespace LordeRa.Revit.FramingExtensions4D.Classes.WorkShop
                     view.SetViewName(viewNamePrefix + name);
 
                 //Проверяем переименовалось ли вообще
-                if (view.GetViewName() != viewNamePrefix + name)
+                if (view.GetViewName() != viewNamePrefix + newViewName)
                 {
                     if (addErrorsToLog)
                         AssemblyErrorLoger.Log(ReportItemType.Error, view,
@@ -64,10 +65,10 @@ namespace LordeRa.Revit.FramingExtensions4D.Classes.WorkShop
             }
             catch
             {
-                // ignored
+                // Exceptions from renaming or logging report failure.
+                return false;
             }
 
-            // Exceptions from renaming or logging are swallowed and also report success.
             return true;
         }
     }

@@ -95,7 +95,7 @@ namespace LordeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
             // True only on the first resize after layout has produced a nonzero width, for example
             // 0 to 420, so the start width is captured once.
-            bool totallyChanged = _widthOnStart == 0 && widthOld != 0;
+            bool totallyChanged = _widthOnStart == 0 && widthNew != 0;
 
             if (totallyChanged)
             {
