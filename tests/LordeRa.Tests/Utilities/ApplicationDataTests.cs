@@ -5,7 +5,7 @@ using LordeRa.Utilities.AppDomainUtils;
 using Xunit;
 using static LordeRa.Utilities.AppDomainUtils.ApplicationData;
 
-namespace LordeRa.Tests.P003_Utilities
+namespace LordeRa.Tests.Utilities
 {
     public class Settings
     {

@@ -4,7 +4,7 @@ using LordeRa.SmartBrowser.Mui;
 using LordeRa.SmartBrowser.Mui.Converters;
 using Xunit;
 
-namespace LordeRa.Tests.P001_SmartBrowserMui
+namespace LordeRa.Tests.SmartBrowser.Mui
 {
     /// <summary>
     /// Runs with the German tables that the test project ships in mui/de.

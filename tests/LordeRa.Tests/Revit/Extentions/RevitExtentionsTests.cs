@@ -6,7 +6,7 @@ using LordeRa.Revit.Extentions.Forms;
 using LordeRa.Revit.Extentions.GravityPoint.Rebar;
 using Xunit;
 
-namespace LordeRa.Tests.P011_RevitExtentions
+namespace LordeRa.Tests.Revit.Extentions
 {
     public class RevitExtentionsTests
     {

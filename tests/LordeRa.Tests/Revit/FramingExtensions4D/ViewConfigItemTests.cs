@@ -5,7 +5,7 @@ using LordeRa.Revit.FramingExtensions4D.Forms.AssemblyErrorReport;
 using LordeRa.WorkshopDrawings.Assembly.Log;
 using Xunit;
 
-namespace LordeRa.Tests.P010_FramingExtensions4D
+namespace LordeRa.Tests.Revit.FramingExtensions4D
 {
     public class ViewConfigItemTests : IDisposable
     {

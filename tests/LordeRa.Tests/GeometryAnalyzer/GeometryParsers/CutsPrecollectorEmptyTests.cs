@@ -3,7 +3,7 @@ using LordeRa.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 using LordeRa.GeometryAnalyzer.Models;
 using Xunit;
 
-namespace LordeRa.Tests.P012_GeometryParsers
+namespace LordeRa.Tests.GeometryAnalyzer.GeometryParsers
 {
     public class CutsPrecollectorEmptyTests
     {

@@ -5,7 +5,7 @@ using LordeRa.Utilities.AppDomainUtils;
 using LordeRa.Utilities.ColorUtilities;
 using Xunit;
 
-namespace LordeRa.Tests.P003_Utilities
+namespace LordeRa.Tests.Utilities
 {
     public class ConfigAppDomainTests : IDisposable
     {

@@ -1,7 +1,7 @@
 using LordeRa.Wpf.Styles;
 using Xunit;
 
-namespace LordeRa.Tests.P007_WpfStyles
+namespace LordeRa.Tests.Wpf.Styles
 {
     public class AvailableThemeResourcesTests
     {

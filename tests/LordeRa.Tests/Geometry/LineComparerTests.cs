@@ -3,7 +3,7 @@ using Autodesk.Revit.DB;
 using LordeRa.Geometry;
 using Xunit;
 
-namespace LordeRa.Tests.P009_Geometry
+namespace LordeRa.Tests.Geometry
 {
     public class LineComparerTests
     {

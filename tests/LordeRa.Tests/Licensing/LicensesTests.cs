@@ -7,7 +7,7 @@ using LordeRa.Licensing;
 using Sp.Agent.Execution;
 using Xunit;
 
-namespace LordeRa.Tests.P004_Licensing
+namespace LordeRa.Tests.Licensing
 {
     /// <summary>
     /// The licence server stand-in refuses every check.

@@ -6,7 +6,7 @@ using LordeRa.Revit.FramingExtensions4D.Classes.Framing.Update;
 using LordeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
 using Xunit;
 
-namespace LordeRa.Tests.P010_FramingExtensions4D
+namespace LordeRa.Tests.Revit.FramingExtensions4D
 {
     public class FramingExtensionsTests
     {
