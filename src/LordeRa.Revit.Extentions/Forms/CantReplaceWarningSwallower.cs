@@ -14,11 +14,11 @@ namespace LordeRa.Revit.Extentions.Forms
 			// observe failures
 			foreach (FailureMessageAccessor item in FailureMessages)
             {
-                int num = failuresAccessor.GetAttemptedResolutionTypes(item).Count;
+                int attemptedResolutionCount = failuresAccessor.GetAttemptedResolutionTypes(item).Count;
 
                 // Three or more attempted resolutions on one failure means fixes are not
                 // converging, so the user is warned once and the whole transaction is abandoned.
-                if (num >= 3)
+                if (attemptedResolutionCount >= 3)
                 {
                     TaskDialog.Show("Error", "Cannot resolve failures - transaction will be rolled back.");
                     return FailureProcessingResult.ProceedWithRollBack; // reached limit, roll back

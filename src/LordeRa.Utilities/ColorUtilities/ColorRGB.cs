@@ -125,10 +125,10 @@ namespace LordeRa.Utilities.ColorUtilities
             // 0..255.
             return new ColorRGB()
             {
-                R = Convert.ToByte(r * 255.0f),
-                G = Convert.ToByte(g * 255.0f),
-                B = Convert.ToByte(b * 255.0f),
-                A = Convert.ToByte(A * 255.0f)
+                R = Convert.ToByte(r * Byte.MaxValue),
+                G = Convert.ToByte(g * Byte.MaxValue),
+                B = Convert.ToByte(b * Byte.MaxValue),
+                A = Convert.ToByte(A * Byte.MaxValue)
             };
         }
 

@@ -18,8 +18,6 @@ namespace LordeRa.Revit.FramingExtensions4D.Classes.WorkShop
                 var newViewName = name;
                 if (tryToSetOtherNameIfFailedToSetPassedOne)
                 {
-                    var passedViewName = name;
-                    newViewName = passedViewName;
                     var baseName = newViewName;
                     // Trailing digits are stripped so "Plan 12" gives the base "Plan " and retries
                     // read "Plan 1", "Plan 2" rather than "Plan 121".

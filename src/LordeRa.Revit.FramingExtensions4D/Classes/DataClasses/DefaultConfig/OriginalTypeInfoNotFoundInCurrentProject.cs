@@ -29,7 +29,7 @@ public class OriginalTypeInfoNotFoundInCurrentProject
     }
 
     public OriginalTypeInfoNotFoundInCurrentProject(
-        LordeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo
+        SerializedType commonTypeInfo
     ) {
         TypeName = commonTypeInfo.TypeName; // Имя
         TypeFamilyName = commonTypeInfo.TypeFamilyName; // Семейство
@@ -69,9 +69,9 @@ public class OriginalTypeInfoNotFoundInCurrentProject
     );
 
     public bool IsEqaulTo(
-        LordeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo
+        SerializedType commonTypeInfo
     ) => (
-        (object)commonTypeInfo != null &&
+        commonTypeInfo != null &&
         commonTypeInfo.TypeName == TypeName &&
         commonTypeInfo.TypeFamilyName == TypeFamilyName &&
         commonTypeInfo.TypeUID == TypeUID

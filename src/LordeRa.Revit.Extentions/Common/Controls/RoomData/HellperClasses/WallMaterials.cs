@@ -18,12 +18,12 @@ namespace LordeRa.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                 CompoundStructure cs = oWall.WallType.GetCompoundStructure();
                 if (cs != null)
                 {
-                    IList<CompoundStructureLayer> l = cs.GetLayers();
-                    if (l != null)
+                    IList<CompoundStructureLayer> layers = cs.GetLayers();
+                    if (layers != null)
                     {
                         // No break here, so each layer with a material overwrites the last one and
                         // the final match wins; this is the interior side.
-                        foreach (CompoundStructureLayer layer in l)
+                        foreach (CompoundStructureLayer layer in layers)
                         {
                             ElementIdWrapper.Create(id);
                             Element mElement = CollectorUtils.GetElement(oWall.Document, layer.MaterialId.IntOrLong());
@@ -56,11 +56,11 @@ namespace LordeRa.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                 CompoundStructure cs = oWall.WallType.GetCompoundStructure();
                 if (cs != null)
                 {
-                    IList<CompoundStructureLayer> l = cs.GetLayers();
-                    if (l != null)
+                    IList<CompoundStructureLayer> layers = cs.GetLayers();
+                    if (layers != null)
                     {
                         // Layers are walked in the same order as in the interior lookup.
-                        foreach (CompoundStructureLayer layer in l)
+                        foreach (CompoundStructureLayer layer in layers)
                         {
                             ElementIdWrapper.Create(id);
                             Element mElement = CollectorUtils.GetElement(oWall.Document, layer.MaterialId.IntOrLong());

@@ -77,21 +77,20 @@ namespace LordeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             // Attribute 33 is the window corner preference; the 4 is the byte size of the
             // int-backed enum. The returned HRESULT is not checked, so on systems without the
             // attribute the window keeps its default corners.
-            var hr = DwmSetWindowAttribute(hwnd, 33, ref cornerPref ,4);
+            DwmSetWindowAttribute(hwnd, 33, ref cornerPref ,4);
         }
 
         private void OnCloseClick(object sender, RoutedEventArgs e)
         {
             // The close button lives in the window template, so its templated parent is the window
             // itself.
-            var btn = (Window)((FrameworkElement)sender).TemplatedParent;
-            btn.Close();
+            var window = (Window)((FrameworkElement)sender).TemplatedParent;
+            window.Close();
         }
 
         protected void OnWindowSizeChanged(object sender, SizeChangedEventArgs e)
         {
             double widthNew = e.NewSize.Width;
-            double widthOld = e.PreviousSize.Width;
 
             // True only on the first resize after layout has produced a nonzero width, for example
             // 0 to 420, so the start width is captured once.
@@ -143,7 +142,7 @@ namespace LordeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
             if (btnCollapse != null)
             {
-                ((FrameworkElement)(((Button)btnCollapse).Content as Wpf.Styles.Controls.XamlImage))
+                (((Button)btnCollapse).Content as Wpf.Styles.Controls.XamlImage)
                     .SetResourceReference(TemplateProperty, "Icon_ArrowsRight");
             }
         }
@@ -160,7 +159,7 @@ namespace LordeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             if (Width == _widthCollapsed)
             {
                 Width = _widthOnStart;
-                ((FrameworkElement)(((Button)sender).Content as Wpf.Styles.Controls.XamlImage))
+                (((Button)sender).Content as Wpf.Styles.Controls.XamlImage)
                     .SetResourceReference(TemplateProperty, "Icon_ArrowsLeft");
 
                 Title = _title;
@@ -168,7 +167,7 @@ namespace LordeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             else
             {
                 Width = _widthCollapsed;
-                ((FrameworkElement)(((Button)sender).Content as Wpf.Styles.Controls.XamlImage))
+                (((Button)sender).Content as Wpf.Styles.Controls.XamlImage)
                     .SetResourceReference(TemplateProperty, "Icon_ArrowsRight");
 
                 // The title is cleared while collapsed because the narrow strip has no room for
